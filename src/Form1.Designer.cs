@@ -30,6 +30,11 @@ namespace WindowsApplication3
 			this.menuItem2 = new System.Windows.Forms.MenuItem();
 			this.SuspendLayout();
 			// 
+			// timer1
+			// 
+			this.timer1.Interval = 50;
+			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+			// 
 			// timer2
 			// 
 			this.timer2.Interval = 1000;

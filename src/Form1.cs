@@ -823,6 +823,251 @@ using tonysound;
 			score=0;
 		}
 
+		/////////////////////////////////////////////// 
+		/////////////////////////////////////////////// 
+		/////////////////////////////////////////////// The game step
+		private void timer1_Tick(object sender, System.EventArgs e)
+		{
+			////////////  Move the traffic, logs and turtles
+			Slide(ref Lane1var1,-Lane1speed);
+			Slide(ref Lane1var2,-Lane1speed);
+			Slide(ref Lane1var3,-Lane1speed);
+			Slide(ref Lane2var,-Lane2speed);
+			Slide(ref Lane3var,Lane3speed);
+			Slide(ref Lane3var2,Lane3speed);
+			Slide(ref long1varx,logset1speed);
+			Slide(ref long2varx,logset1speed);
+			Slide(ref long3varx,logset1speed);
+			Slide(ref long4varx,logset2speed);
+			Slide(ref long5varx,logset2speed);
+			Slide(ref long6varx,logset2speed);
+			Slide(ref long7varx,logset3speed);
+			Slide(ref long8varx,logset3speed);
+			Slide(ref long9varx,logset3speed);
+			Slide(ref turtle1row1_x,-turtlerow1speed);
+			Slide(ref turtle2row1_x,-turtlerow1speed);
+			Slide(ref turtle3row1_x,-turtlerow1speed);
+			Slide(ref turtle4row1_x,-turtlerow1speed);
+			Slide(ref turtle5row1_x,-turtlerow1speed);
+			Slide(ref turtle6row1_x,-turtlerow1speed);
+			Slide(ref turtle7row1_x,-turtlerow1speed);
+			Slide(ref turtle8row1_x,-turtlerow1speed);
+			Slide(ref turtle9row1_x,-turtlerow1speed);
+			Slide(ref turtle1row2_x,-turtlerow2speed);
+			Slide(ref turtle2row2_x,-turtlerow2speed);
+			Slide(ref turtle3row2_x,-turtlerow2speed);
+			Slide(ref turtle4row2_x,-turtlerow2speed);
+			Slide(ref turtle5row2_x,-turtlerow2speed);
+			Slide(ref turtle6row2_x,-turtlerow2speed);
+			Slide(ref turtle7row2_x,-turtlerow2speed);
+			Slide(ref turtle8row2_x,-turtlerow2speed);
+			Slide(ref turtle9row2_x,-turtlerow2speed);
+			Slide(ref turtle1row3_x,-turtlerow1speed);
+			Slide(ref turtle2row3_x,-turtlerow1speed);
+			Slide(ref turtle3row3_x,-turtlerow1speed);
+			Slide(ref turtle4row3_x,-turtlerow1speed);
+			Slide(ref turtle5row3_x,-turtlerow1speed);
+			Slide(ref turtle6row3_x,-turtlerow1speed);
+			Slide(ref turtle7row3_x,-turtlerow1speed);
+			Slide(ref turtle8row3_x,-turtlerow1speed);
+			Slide(ref turtle9row3_x,-turtlerow1speed);
+
+			////////////  Rectangles where DrawStuff draws the sprites
+			RectangleFrog=Sprite(Frog,Frogx,Frogy);
+			RectangleCar1=Sprite(Jeep1_Lane1,Lane1var1,312);
+			RectangleCar2=Sprite(Jeep2_Lane1,Lane1var2,312);
+			RectangleCar3=Sprite(Jeep1_Lane1,Lane1var3,312);
+			RectangleFastCar=Sprite(FastCar,Lane2var,350);
+			RectangleTractor=Sprite(Tracter,Lane3var,370);
+			RectangleCow=Sprite(Cow,Lane3var2,370);
+			RectangleLog1_Row1=Sprite(Log1_Row1,long1varx,58);
+			RectangleLog2_Row1=Sprite(Log1_Row1,long2varx,58);
+			RectangleLog3_Row1=Sprite(Log1_Row1,long3varx,58);
+			RectangleLog1_Row2=Sprite(Log1_Row1,long4varx,120);
+			RectangleLog2_Row2=Sprite(Log1_Row1,long5varx,120);
+			RectangleLog3_Row2=Sprite(Log1_Row1,long6varx,120);
+			RectangleLog1_Row3=Sprite(Log1_Row1,long7varx,176);
+			RectangleLog2_Row3=Sprite(Log1_Row1,long8varx,176);
+			RectangleLog3_Row3=Sprite(Log1_Row1,long9varx,176);
+			RectangleT1_Row1=Sprite(Turtle1_Row1,turtle1row1_x,80);
+			RectangleT2_Row1=Sprite(Turtle2_Row1,turtle2row1_x,80);
+			RectangleT3_Row1=Sprite(Turtle3_Row1,turtle3row1_x,80);
+			RectangleT4_Row1=Sprite(Turtle4_Row1,turtle4row1_x,80);
+			RectangleT5_Row1=Sprite(Turtle5_Row1,turtle5row1_x,80);
+			RectangleT6_Row1=Sprite(Turtle6_Row1,turtle6row1_x,80);
+			RectangleT7_Row1=Sprite(Turtle7_Row1,turtle7row1_x,80);
+			RectangleT8_Row1=Sprite(Turtle8_Row1,turtle8row1_x,80);
+			RectangleT9_Row1=Sprite(Turtle9_Row1,turtle9row1_x,80);
+			RectangleT1_Row2=Sprite(Turtle1_Row1,turtle1row2_x,141);
+			RectangleT2_Row2=Sprite(Turtle1_Row1,turtle2row2_x,141);
+			RectangleT3_Row2=Sprite(Turtle1_Row1,turtle3row2_x,141);
+			RectangleT4_Row2=Sprite(Turtle1_Row1,turtle4row2_x,141);
+			RectangleT5_Row2=Sprite(Turtle1_Row1,turtle5row2_x,141);
+			RectangleT6_Row2=Sprite(Turtle1_Row1,turtle6row2_x,141);
+			RectangleT7_Row2=Sprite(Turtle1_Row1,turtle7row2_x,141);
+			RectangleT8_Row2=Sprite(Turtle1_Row1,turtle8row2_x,141);
+			RectangleT9_Row2=Sprite(Turtle1_Row1,turtle9row2_x,141);
+			RectangleT1_Row3=Sprite(Turtle1_Row1,turtle1row3_x,200);
+			RectangleT2_Row3=Sprite(Turtle1_Row1,turtle2row3_x,200);
+			RectangleT3_Row3=Sprite(Turtle1_Row1,turtle3row3_x,200);
+			RectangleT4_Row3=Sprite(Turtle1_Row1,turtle4row3_x,200);
+			RectangleT5_Row3=Sprite(Turtle1_Row1,turtle5row3_x,200);
+			RectangleT6_Row3=Sprite(Turtle1_Row1,turtle6row3_x,200);
+			RectangleT7_Row3=Sprite(Turtle1_Row1,turtle7row3_x,200);
+			RectangleT8_Row3=Sprite(Turtle1_Row1,turtle8row3_x,200);
+			RectangleT9_Row3=Sprite(Turtle1_Row1,turtle9row3_x,200);
+			RectangleTarget1=Sprite(Target1,0,0);
+			RectangleTarget2=Sprite(Target1,203,0);
+			RectangleTarget3=Sprite(Target1,406,0);
+			RectangleTarget4=Sprite(Target1,600,0);
+
+			////////////  The frog rides a log, else a turtle, and drowns in the river on neither
+			bool dead=false;
+			if (Meets(RectangleLog1_Row1,RectangleLog2_Row1,RectangleLog3_Row1))
+			{
+				Frogx=Frogx+logset1speed;
+			}
+			else if (Meets(RectangleLog1_Row2,RectangleLog2_Row2,RectangleLog3_Row2))
+			{
+				Frogx=Frogx+logset2speed;
+			}
+			else if (Meets(RectangleLog1_Row3,RectangleLog2_Row3,RectangleLog3_Row3))
+			{
+				Frogx=Frogx+logset3speed;
+			}
+			else if (Meets(RectangleT1_Row1,RectangleT2_Row1,RectangleT3_Row1,RectangleT4_Row1,RectangleT5_Row1,RectangleT6_Row1,RectangleT7_Row1,RectangleT8_Row1,RectangleT9_Row1))
+			{
+				Frogx=Frogx-turtlerow1speed;
+			}
+			else if (Meets(RectangleT1_Row2,RectangleT2_Row2,RectangleT3_Row2,RectangleT4_Row2,RectangleT5_Row2,RectangleT6_Row2,RectangleT7_Row2,RectangleT8_Row2,RectangleT9_Row2))
+			{
+				Frogx=Frogx-turtlerow2speed;
+			}
+			else if (Meets(RectangleT1_Row3,RectangleT2_Row3,RectangleT3_Row3,RectangleT4_Row3,RectangleT5_Row3,RectangleT6_Row3,RectangleT7_Row3,RectangleT8_Row3,RectangleT9_Row3))
+			{
+				Frogx=Frogx-turtlerow1speed;
+			}
+			else if (Frogy>=40 && Frogy<220)
+			{
+				dead=true;
+			}
+
+			////////////  Traffic, the edges and the time bar
+			if (Meets(RectangleCar1,RectangleCar2,RectangleCar3,RectangleFastCar))
+			{
+				Sound.Play(beepbeep,PlaySoundFlags.SND_ASYNC | PlaySoundFlags.SND_FILENAME);
+				dead=true;
+			}
+			else if (Meets(RectangleCow))
+			{
+				Sound.Play(cowsound,PlaySoundFlags.SND_ASYNC | PlaySoundFlags.SND_FILENAME);
+				dead=true;
+			}
+			else if (Meets(RectangleTractor))
+			{
+				dead=true;
+			}
+			if (Frogx<0 || Frogx+Frog.Width>672 || panel1.Width<=0)
+			{
+				dead=true;
+			}
+
+			////////////  The home row: only a free home without the snake saves the frog
+			if (!dead && Frogy<40)
+			{
+				if (Home(RectangleTarget1,ref target1taken,snake1taken) || Home(RectangleTarget2,ref target2taken,snake2taken)
+					|| Home(RectangleTarget3,ref target3taken,snake3taken) || Home(RectangleTarget4,ref target4taken,snake4taken))
+				{
+					score=score+100;
+					label2.Text = ((Form1.score)).ToString();
+					Frogx=312;
+					Frogy=496;
+					panel1.Width=40;
+				}
+				else
+				{
+					dead=true;
+				}
+			}
+			if (dead)
+			{
+				lives--;
+				livesfunction();
+			}
+
+			////////////  All four homes taken: the next level, faster
+			if (target1taken && target2taken && target3taken && target4taken)
+			{
+				level++;
+				target1taken=false;
+				target2taken=false;
+				target3taken=false;
+				target4taken=false;
+				logset1speed++;
+				logset2speed++;
+				logset3speed++;
+				Lane1speed++;
+				Lane2speed++;
+				Lane3speed++;
+				turtlerow1speed++;
+				turtlerow2speed++;
+				instructions.Text="LEVEL "+level;
+				instructions.Visible=true;
+				timer3.Start();
+			}
+			Invalidate();
+		}
+
+		/// <summary>
+		/// Moves x by step. Every object travels a loop of 896 pixels, four gaps of 224: moving
+		/// right it goes back at 672, moving left it comes forward at -224.
+		/// </summary>
+		private void Slide(ref int x, int step)
+		{
+			x=x+step;
+			if (step>0 && x>=672)
+			{
+				x=x-896;
+			}
+			if (step<0 && x<=-224)
+			{
+				x=x+896;
+			}
+		}
+
+		private System.Drawing.Rectangle Sprite(System.Drawing.Image image, int x, int y)
+		{
+			return new System.Drawing.Rectangle(x,y,image.Width,image.Height);
+		}
+
+		/// <summary>
+		/// True when the frog's rectangle meets any of these.
+		/// </summary>
+		private bool Meets(params System.Drawing.Rectangle[] rectangles)
+		{
+			foreach (System.Drawing.Rectangle r in rectangles)
+			{
+				if (RectangleFrog.IntersectsWith(r))
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Takes the home when the frog is on it, it is free and the snake is not there.
+		/// </summary>
+		private bool Home(System.Drawing.Rectangle target, ref bool taken, bool snaketaken)
+		{
+			if (taken || snaketaken || !RectangleFrog.IntersectsWith(target))
+			{
+				return false;
+			}
+			taken=true;
+			return true;
+		}
+
 		private void leveladvancetimer(object sender, System.EventArgs e)
 		{
 			// A one-shot tick that hides the message and stops its own timer.
