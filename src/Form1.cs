@@ -104,8 +104,7 @@ using tonysound;
 		//////////////  Variables assigned for movement ///////////////////
 		private int logset1speed=4;
 		/// <summary>
-		/// Speeds are pixels per step. The new-game handler resets most of them to these values,
-		/// but sets Lane2speed to 12, not 6.
+		/// Speeds are pixels per step. The new-game handler resets them to these values.
 		/// </summary>
 		private int logset2speed=8;
 		private int logset3speed=4;
@@ -734,7 +733,7 @@ using tonysound;
 					f4.Show();					
 
 				}
-				timer1.Stop();
+				timer2.Stop();
 				instructions.Text="YOUR DEAD! Hit NewGame";
 				instructions.Visible=true;
 			}
@@ -807,9 +806,10 @@ using tonysound;
 			logset2speed=8;
 			logset3speed=4;
 			Lane1speed=4;
-			Lane2speed=12;
+			Lane2speed=6;
 			Lane3speed=2;	
 			turtlerow1speed=6;
+			turtlerow2speed=3;
 			Frogx = 312;  //The starting point
 			Frogy=496; 
 
