@@ -144,6 +144,8 @@ namespace WindowsApplication3
 			this.instructions.TabIndex = 9;
 			this.instructions.Text = "PRESS ENTER TO PLAY";
 			this.instructions.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.instructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.instructions_MouseDown);
+			this.instructions.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mouse_moved);
 			// 
 			// mainMenu1
 			// 

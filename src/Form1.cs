@@ -411,6 +411,12 @@ using tonysound;
 			}
 		}		
 
+		private void instructions_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			// The grab point that mouse_moved measures from.
+			xycord=new System.Drawing.Point(e.X,e.Y);
+		}
+
 	
 
 		///////////////////////////////////////////////
