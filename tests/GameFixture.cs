@@ -69,6 +69,16 @@ namespace WindowsApplication3.Tests
 			Call(Get<Timer>(game, timer), "OnTick", EventArgs.Empty);
 		}
 
+		/// <summary>
+		/// One game step with the frog put at (frogx, frogy).
+		/// </summary>
+		protected static void Step(Form1 game, int frogx, int frogy)
+		{
+			Set(game, "Frogx", frogx);
+			Set(game, "Frogy", frogy);
+			Tick(game, "timer1");
+		}
+
 		protected static void Press(Form1 game, Keys key)
 		{
 			Call(game, "OnKeyDown", new KeyEventArgs(key));

@@ -28,9 +28,7 @@ namespace WindowsApplication3.Tests
 			Set(game, "target1taken", true);
 			Set(game, "target2taken", true);
 			Set(game, "target3taken", true);
-			Set(game, "Frogx", 612);
-			Set(game, "Frogy", 16);
-			Tick(game, "timer1");
+			Step(game, 612, 16);
 			Set(game, "target1taken", true);
 			game.lives = 1;
 

@@ -15,13 +15,6 @@ namespace WindowsApplication3.Tests
 			return game;
 		}
 
-		private static void Step(Form1 game, int frogx, int frogy)
-		{
-			Set(game, "Frogx", frogx);
-			Set(game, "Frogy", frogy);
-			Tick(game, "timer1");
-		}
-
 		[Fact]
 		public void EnterStartsTheGameAndArrowKeysHopThirtyPixels()
 		{
