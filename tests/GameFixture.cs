@@ -79,6 +79,18 @@ namespace WindowsApplication3.Tests
 			Tick(game, "timer1");
 		}
 
+		/// <summary>
+		/// Takes homes 1 to 3 and steps the frog into a free fourth, the last home of a level.
+		/// </summary>
+		protected static void FillTheHomes(Form1 game)
+		{
+			Set(game, "snake4taken", false);
+			Set(game, "target1taken", true);
+			Set(game, "target2taken", true);
+			Set(game, "target3taken", true);
+			Step(game, 612, 16);
+		}
+
 		protected static void Press(Form1 game, Keys key)
 		{
 			Call(game, "OnKeyDown", new KeyEventArgs(key));

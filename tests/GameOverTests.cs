@@ -24,11 +24,7 @@ namespace WindowsApplication3.Tests
 		public void NewGameAfterALevelUpStartsAsTheFirstGame()
 		{
 			Form1 game = StartGame();
-			Set(game, "snake4taken", false);
-			Set(game, "target1taken", true);
-			Set(game, "target2taken", true);
-			Set(game, "target3taken", true);
-			Step(game, 612, 16);
+			FillTheHomes(game);
 			Set(game, "target1taken", true);
 			game.lives = 1;
 

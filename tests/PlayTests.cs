@@ -76,11 +76,8 @@ namespace WindowsApplication3.Tests
 		[Fact]
 		public void FourHomesMakeTheNextLevelFaster()
 		{
-			Form1 game = StartWithoutSnake();
-			Set(game, "target1taken", true);
-			Set(game, "target2taken", true);
-			Set(game, "target3taken", true);
-			Step(game, 612, 16);
+			Form1 game = StartGame();
+			FillTheHomes(game);
 			Assert.Equal(2, Get<int>(game, "level"));
 			Assert.False(Get<bool>(game, "target4taken"));
 			Assert.Equal(5, Get<int>(game, "Lane1speed"));
