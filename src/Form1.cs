@@ -323,12 +323,12 @@ using tonysound;
 				
 				line1=sr.ReadLine();
 				line2=sr.ReadLine();
+				sr.Close();
 				// Convert.ToInt32 returns 0 for a missing second line, but throws on text that is
 				// not a number. That jumps to the catch and leaves the labels unset.
 				scorecompare=System.Convert.ToInt32(line2);
 				label4.Text=line1;
 				label5.Text=line2;
-				sr.Close();
 			}
 			catch
 			{
@@ -424,8 +424,8 @@ using tonysound;
 		////////////   Dispose ---------> Garbage
 		protected override void Dispose( bool disposing )
 		{
-			// The thread is aborted before mc.Stop. Otherwise its loop could call RenderFile and
-			// Run again after the stop.
+			// The thread is aborted before mc.Stop. Otherwise its loop could call Run again after
+			// the stop.
 			timer1.Stop();
 			timer2.Stop();
 			backgroundplay.Abort();
@@ -661,10 +661,10 @@ using tonysound;
 		private void soundbackground()
 		{
 			// WaitForCompletion with -1 blocks without a timeout until the clip ends, then the
-			// loop renders and plays it again.
+			// loop plays it again from the start.
+			mc.RenderFile("backmusic.mp3");
 			while(true)
 			{	
-				mc.RenderFile("backmusic.mp3");
 				mc.Run();
 				if(mc.CurrentPosition == mc.Duration)
 				{
@@ -777,10 +777,10 @@ using tonysound;
 				
 				line1=sr.ReadLine();
 				line2=sr.ReadLine();
+				sr.Close();
 				scorecompare=System.Convert.ToInt32(line2);
 				label4.Text=line1;
 				label5.Text=line2;
-				sr.Close();
 			}
 			catch
 			{
