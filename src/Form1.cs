@@ -309,7 +309,7 @@ using tonysound;
 			// soundbackground never returns, so Form1_Load marks this thread as background so it
 			// cannot keep the process alive.
 			backgroundplay=new Thread(new ThreadStart(soundbackground));
-			label2.Text = ((Form1.score)).ToString();
+			label2.Text = Form1.score.ToString();
 			timer1.Stop();
 			timer2.Stop();
 			timer3.Stop();
@@ -337,10 +337,9 @@ using tonysound;
 			//////////////////////////////////////////////
 			/////////////////////////////////////////////
 			///////////////////////////////////// to make it smoother add these entries
-			QuartzTypeLib.FilgraphManager graph = new QuartzTypeLib.FilgraphManagerClass();
 			// This replaces the graph made above. The music thread reads mc only after Form1_Load,
 			// so it always uses this one.
-			this.mc = (QuartzTypeLib.FilgraphManagerClass) graph;
+			this.mc = new QuartzTypeLib.FilgraphManagerClass();
 			
 			// Double buffering, together with skipping the background erase, keeps the full redraw
 			// in DrawStuff from flickering.
@@ -403,11 +402,11 @@ using tonysound;
 			// xycord must hold the grab point in the control's own coordinates. For example,
 			// grabbed at (10,5) with the mouse now at (14,5), the delta is -4 and the control
 			// moves 4 right.
-			int myDeltaX = ((xycord.X) - (e.X));
-			int myDeltaY = ((xycord.Y) - (e.Y));
+			int myDeltaX = xycord.X - e.X;
+			int myDeltaY = xycord.Y - e.Y;
 			if (e.Button == MouseButtons.Left)
 			{
-				s.SetBounds((int)(s.Location.X - myDeltaX), (int)(s.Location.Y - myDeltaY), s.Width, s.Height);
+				s.SetBounds(s.Location.X - myDeltaX, s.Location.Y - myDeltaY, s.Width, s.Height);
 			}
 		}		
 
@@ -488,9 +487,6 @@ using tonysound;
 		/////////////////////////////////////////////// Draw all images
 		private void DrawStuff(Graphics g)
 		{
-			Random tractorrandomize = new Random();
-			tractorrandomize.Next(5);
-			tractorrandomize.Next(2);
 			// Draw order is back to front: background, road, turtles, home spots, logs, and the
 			// frog last so it is always on top.
 			g.DrawImage(background,0,0);
@@ -618,7 +614,7 @@ using tonysound;
 
 			if (target4taken == false && snake4taken == false)
 			{
-				g.DrawImage(Target1,600,-0);
+				g.DrawImage(Target1,600,0);
 			}
 			else if (snake4taken == true && target4taken == false)
 			{
@@ -728,7 +724,7 @@ using tonysound;
 				target3taken=false;
 				target4taken=false;
 				panel1.Width=40;
-				label2.Text = ((Form1.score)).ToString();
+				label2.Text = Form1.score.ToString();
 				Frogy=392;
 				timer1.Stop();
 				if(scorecompare<Form1.score)
@@ -795,7 +791,7 @@ using tonysound;
 			panel1.Width=40;
 			instructions.Text="NEW GAME PRESS ENTER TO PLAY";
 			instructions.Visible=true;
-			label2.Text = ((Form1.score)).ToString();
+			label2.Text = Form1.score.ToString();
 			
 			///////////// Reset all position variables for all objects
 			/////////////
@@ -985,7 +981,7 @@ using tonysound;
 					|| Home(RectangleTarget3,ref target3taken,snake3taken) || Home(RectangleTarget4,ref target4taken,snake4taken))
 				{
 					score=score+100;
-					label2.Text = ((Form1.score)).ToString();
+					label2.Text = Form1.score.ToString();
 					Frogx=312;
 					Frogy=496;
 					panel1.Width=40;

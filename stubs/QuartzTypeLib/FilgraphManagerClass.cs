@@ -6,17 +6,7 @@ using System.Threading;
 
 namespace QuartzTypeLib
 {
-	public interface FilgraphManager
-	{
-		void RenderFile(string strFilename);
-		void Run();
-		void Stop();
-		double CurrentPosition { get; set; }
-		double Duration { get; }
-		void WaitForCompletion(int msTimeout, out int pEvCode);
-	}
-
-	public class FilgraphManagerClass : FilgraphManager
+	public class FilgraphManagerClass
 	{
 		/// <summary>
 		/// The event code that WaitForCompletion gives when Stop ended the wait.
