@@ -140,19 +140,19 @@ using tonysound;
 		private int Frogx = 312;  //The starting point
 		private int Frogy = 496;
 		//////////////// Logs rows 1-3 ///////////////////////
-		private int long1varx=0;
+		private int log1varx=0;
 		/// <summary>
 		/// Each log row starts at 0, -224 and -448, so two of its three logs begin off screen to
 		/// the left and slide in.
 		/// </summary>
-		private int long2varx=-224;
-		private int long3varx=-448; //These logs use the variables for log1,2,3 rows 1-3
-		private int long4varx=0;
-		private int long5varx=-224;
-		private int long6varx=-448;
-		private int long7varx=0;
-		private int long8varx=-224;
-		private int long9varx=-448;
+		private int log2varx=-224;
+		private int log3varx=-448; //These logs use the variables for log1,2,3 rows 1-3
+		private int log4varx=0;
+		private int log5varx=-224;
+		private int log6varx=-448;
+		private int log7varx=0;
+		private int log8varx=-224;
+		private int log9varx=-448;
 		////////////////////////////////////////////////////////////////////
 		
 		//////// The turtles are numbered to start in X positions 224=8cells 448=16cells 672=24cells///////
@@ -289,7 +289,7 @@ using tonysound;
 		private System.Drawing.Image Log3_Row1 = System.Drawing.Image.FromFile("logbig.gif");
 
 		//////////////////////////////////////  Submerging Logs
-		private System.Drawing.Image long4 = System.Drawing.Image.FromFile("logbig.gif");
+		private System.Drawing.Image log4 = System.Drawing.Image.FromFile("logbig.gif");
 		
 		//////// fastcar gifs ///////////////
 		private System.Drawing.Image FastCar = System.Drawing.Image.FromFile("fastcar.gif");
@@ -626,21 +626,21 @@ using tonysound;
 			}
 			////////////////////////////////////////
 			////////// Logs use a variable 1,2,3 from setting 1 to slide in and out
-			g.DrawImage(Log1_Row1,long1varx,58);
-			g.DrawImage(Log2_Row1,long2varx,58);
-			g.DrawImage(Log3_Row1,long3varx,58);
+			g.DrawImage(Log1_Row1,log1varx,58);
+			g.DrawImage(Log2_Row1,log2varx,58);
+			g.DrawImage(Log3_Row1,log3varx,58);
 			
 			///////////////////// Setting 2 logs
-			///////////////////// long4var and below are logs for setting two
-			g.DrawImage(Log1_Row1,long4varx,120);
-			g.DrawImage(Log1_Row1,long5varx,120);
-			g.DrawImage(Log1_Row1,long6varx,120);
+			///////////////////// log4varx and below are logs for setting two
+			g.DrawImage(Log1_Row1,log4varx,120);
+			g.DrawImage(Log1_Row1,log5varx,120);
+			g.DrawImage(Log1_Row1,log6varx,120);
 			
 			
 			///////////////////// Setting 3 logs 
-			g.DrawImage(Log1_Row1,long7varx,176);
-			g.DrawImage(Log1_Row1,long8varx,176);
-			g.DrawImage(Log1_Row1,long9varx,176);
+			g.DrawImage(Log1_Row1,log7varx,176);
+			g.DrawImage(Log1_Row1,log8varx,176);
+			g.DrawImage(Log1_Row1,log9varx,176);
 			
 			///////////////////// Frog is the main play character and his beginning position
 			g.DrawImage(Frog,Frogx,Frogy,Frog.Width,Frog.Height);   
@@ -837,15 +837,15 @@ using tonysound;
 			Slide(ref Lane2var,-Lane2speed);
 			Slide(ref Lane3var,Lane3speed);
 			Slide(ref Lane3var2,Lane3speed);
-			Slide(ref long1varx,logset1speed);
-			Slide(ref long2varx,logset1speed);
-			Slide(ref long3varx,logset1speed);
-			Slide(ref long4varx,logset2speed);
-			Slide(ref long5varx,logset2speed);
-			Slide(ref long6varx,logset2speed);
-			Slide(ref long7varx,logset3speed);
-			Slide(ref long8varx,logset3speed);
-			Slide(ref long9varx,logset3speed);
+			Slide(ref log1varx,logset1speed);
+			Slide(ref log2varx,logset1speed);
+			Slide(ref log3varx,logset1speed);
+			Slide(ref log4varx,logset2speed);
+			Slide(ref log5varx,logset2speed);
+			Slide(ref log6varx,logset2speed);
+			Slide(ref log7varx,logset3speed);
+			Slide(ref log8varx,logset3speed);
+			Slide(ref log9varx,logset3speed);
 			Slide(ref turtle1row1_x,-turtlerow1speed);
 			Slide(ref turtle2row1_x,-turtlerow1speed);
 			Slide(ref turtle3row1_x,-turtlerow1speed);
@@ -882,15 +882,15 @@ using tonysound;
 			RectangleFastCar=Sprite(FastCar,Lane2var,350);
 			RectangleTractor=Sprite(Tracter,Lane3var,370);
 			RectangleCow=Sprite(Cow,Lane3var2,370);
-			RectangleLog1_Row1=Sprite(Log1_Row1,long1varx,58);
-			RectangleLog2_Row1=Sprite(Log1_Row1,long2varx,58);
-			RectangleLog3_Row1=Sprite(Log1_Row1,long3varx,58);
-			RectangleLog1_Row2=Sprite(Log1_Row1,long4varx,120);
-			RectangleLog2_Row2=Sprite(Log1_Row1,long5varx,120);
-			RectangleLog3_Row2=Sprite(Log1_Row1,long6varx,120);
-			RectangleLog1_Row3=Sprite(Log1_Row1,long7varx,176);
-			RectangleLog2_Row3=Sprite(Log1_Row1,long8varx,176);
-			RectangleLog3_Row3=Sprite(Log1_Row1,long9varx,176);
+			RectangleLog1_Row1=Sprite(Log1_Row1,log1varx,58);
+			RectangleLog2_Row1=Sprite(Log1_Row1,log2varx,58);
+			RectangleLog3_Row1=Sprite(Log1_Row1,log3varx,58);
+			RectangleLog1_Row2=Sprite(Log1_Row1,log4varx,120);
+			RectangleLog2_Row2=Sprite(Log1_Row1,log5varx,120);
+			RectangleLog3_Row2=Sprite(Log1_Row1,log6varx,120);
+			RectangleLog1_Row3=Sprite(Log1_Row1,log7varx,176);
+			RectangleLog2_Row3=Sprite(Log1_Row1,log8varx,176);
+			RectangleLog3_Row3=Sprite(Log1_Row1,log9varx,176);
 			RectangleT1_Row1=Sprite(Turtle1_Row1,turtle1row1_x,80);
 			RectangleT2_Row1=Sprite(Turtle2_Row1,turtle2row1_x,80);
 			RectangleT3_Row1=Sprite(Turtle3_Row1,turtle3row1_x,80);
