@@ -302,8 +302,6 @@ using tonysound;
 		public Form1()
 		{
 			InitializeComponent();
-	 		// This instance is replaced further down, before the music thread ever reads mc.
-	 		mc = new QuartzTypeLib.FilgraphManagerClass(); 
 	 		this.Paint +=new PaintEventHandler(this.OnPaint); 
 	 		lives=3;			
 			// soundbackground never returns, so Form1_Load marks this thread as background so it
@@ -337,8 +335,7 @@ using tonysound;
 			//////////////////////////////////////////////
 			/////////////////////////////////////////////
 			///////////////////////////////////// to make it smoother add these entries
-			// This replaces the graph made above. The music thread reads mc only after Form1_Load,
-			// so it always uses this one.
+			// The music thread reads mc only after Form1_Load, so the graph is made before it starts.
 			this.mc = new QuartzTypeLib.FilgraphManagerClass();
 			
 			// Double buffering, together with skipping the background erase, keeps the full redraw
